@@ -1,0 +1,46 @@
+namespace SUSIEC.Library
+{
+    public static class SUSI_SA
+    {
+
+        public const uint
+            SUSI_STORAGE_AREA_UNKNOWN = 0x00000000,
+            SUSI_STORAGE_AREA_EEPROM = 0x00010000,
+            SUSI_STORAGE_AREA_FLASH = 0x00020000,
+            SUSI_STORAGE_AREA_CMOS = 0x00030000,
+            SUSI_STORAGE_AREA_RAM = 0x00040000;
+
+        [System.Runtime.InteropServices.DllImport("SusiEC.dll")]
+        public static extern uint SusiStorageAreaCount(uint hSusi, uint dwUnit);
+
+        [System.Runtime.InteropServices.DllImport("SusiEC.dll")]
+        public static extern uint SusiStorageAreaType(uint hSusi, uint dwUnit);
+
+        [System.Runtime.InteropServices.DllImport("SusiEC.dll")]
+        public static extern uint SusiStorageAreaSize(uint hSusi, uint dwUnit);
+
+        [System.Runtime.InteropServices.DllImport("SusiEC.dll")]
+        public static extern uint SusiStorageAreaBlockSize(uint hSusi, uint dwUnit);
+
+        [System.Runtime.InteropServices.DllImport("SusiEC.dll")]
+        public static unsafe extern uint SusiStorageAreaRead(uint hSusi, uint dwUnit, uint dwOffset, byte* pBytes, uint dwLen);
+
+        [System.Runtime.InteropServices.DllImport("SusiEC.dll")]
+        public static unsafe extern uint SusiStorageAreaWrite(uint hSusi, uint dwUnit, uint dwOffset, byte* pBytes, uint dwLen);
+
+        [System.Runtime.InteropServices.DllImport("SusiEC.dll")]
+        public static extern uint SusiStorageAreaErase(uint hSusi, uint dwUnit, uint dwOffset, uint dwLen);
+
+        [System.Runtime.InteropServices.DllImport("SusiEC.dll")]
+        public static extern uint SusiStorageAreaEraseStatus(uint hSusi, uint dwUnit, uint dwOffset, uint dwLen, ref uint lpStatus);
+
+        [System.Runtime.InteropServices.DllImport("SusiEC.dll")]
+        public static unsafe extern uint SusiStorageAreaLock(uint hSusi, uint dwUnit, uint dwFlags, byte* pBytes, uint dwLen);
+
+        [System.Runtime.InteropServices.DllImport("SusiEC.dll")]
+        public static unsafe extern uint SusiStorageAreaUnlock(uint hSusi, uint dwUnit, uint dwFlags, byte* pBytes, uint dwLen);
+
+        [System.Runtime.InteropServices.DllImport("SusiEC.dll")]
+        public static extern uint SusiStorageAreaIsLocked(uint hSusi, uint dwUnit, uint dwFlags);
+    }
+}
