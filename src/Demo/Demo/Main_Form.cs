@@ -99,6 +99,7 @@ namespace Demo
 
                     return;
                 }
+                hSUSI = Program.SUSI.m_hSusi;
             }
             catch (Exception Exc)
             {

@@ -18,6 +18,30 @@ namespace SUSIEC.Library
             PWM_MODE = 0,
             RPM_MODE = 1;
 
+        public enum SUSIFANTYPE : uint
+        {
+            CPU = SUSI_FAN_CPU,
+            BOX = SUSI_FAN_BOX,
+            ENV = SUSI_FAN_ENV,
+            CHIPSET = SUSI_FAN_CHIPSET,
+            VIDEO = SUSI_FAN_VIDEO,
+            OTHER = SUSI_FAN_OTHER
+        }
+
+        public enum SUSIFANMODE : uint
+        {
+            OFF = FAN_OFF,
+            FULL = FAN_FULL_SPEED,
+            MAN = FAN_MANUAL_CONTROL,
+            AUTO = FAN_AUTO
+        }
+
+        public enum SUSIFANOPMODE : uint
+        {
+            PWM = PWM_MODE,
+            RPM = RPM_MODE
+        }
+
         public struct SUSIFANCONFIG
         {
             public uint dwSize;

@@ -10,6 +10,14 @@ namespace SUSIEC.Library
             SUSI_STORAGE_AREA_CMOS = 0x00030000,
             SUSI_STORAGE_AREA_RAM = 0x00040000;
 
+        public enum SA_TYPE : uint
+        {
+            SA_TYPE_EEPROM = SUSI_STORAGE_AREA_EEPROM,
+            SA_TYPE_FLASH = SUSI_STORAGE_AREA_FLASH,
+            SA_TYPE_CMOS = SUSI_STORAGE_AREA_CMOS,
+            SA_TYPE_RAM = SUSI_STORAGE_AREA_RAM
+        }
+
         [System.Runtime.InteropServices.DllImport("SusiEC.dll")]
         public static extern uint SusiStorageAreaCount(uint hSusi, uint dwUnit);
 

@@ -58,3 +58,20 @@ namespace SUSIEC.Library
     }
  
 }
+
+namespace SUSIEC
+{
+    public enum SUSITEMPERATURETYPE : uint
+    {
+        CPU = Library.SUSI_Temp.SUSI_TEMP_CPU,
+        BOX = Library.SUSI_Temp.SUSI_TEMP_BOX,
+        ENV = Library.SUSI_Temp.SUSI_TEMP_ENV,
+        BOARD = Library.SUSI_Temp.SUSI_TEMP_BOARD,
+        BACKPLANE = Library.SUSI_Temp.SUSI_TEMP_BACKPLANE,
+        CHIPSET = Library.SUSI_Temp.SUSI_TEMP_CHIPSETS,
+        VIDEO = Library.SUSI_Temp.SUSI_TEMP_VIDEO,
+        OTHER = Library.SUSI_Temp.SUSI_TEMP_OTHER,
+        TOPDIMM_ENV = Library.SUSI_Temp.SUSI_TEMP_TOPDIMM_ENV,
+        BOTDIMM_ENV = Library.SUSI_Temp.SUSI_TEMP_BOTDIMM_ENV
+    }
+}
