@@ -82,10 +82,19 @@ namespace Demo.Tests
         [Test]
         public void StartsWithAnOpenBoardAndEveryTab()
         {
-            foreach (string sTab in new[] { "tabPage_SMBus", "tabPage_I2C", "tabPage_BoardInfo", "tabPage_About" })
+            string[] saTabs = { "WDT", "GPIO", "Volt.", "Temp.", "Fan", "SMBus", "I2C", "VGA", "S.A.", "B.I.", "About" };
+            CollectionAssert.AreEqual(saTabs, Tabs.TabPages.Cast<TabPage>().Select(t => t.Text).ToArray());
+            foreach (TabPage tab in Tabs.TabPages)
             {
-                Assert.AreEqual(1, Tabs.TabPages[sTab].Controls.Count, sTab + " has no page");
+                Assert.AreEqual(1, tab.Controls.Count, tab.Text + " has no page");
             }
+            StringAssert.DoesNotContain("failed", gsStartMessages);
+            StringAssert.DoesNotContain("error", gsStartMessages);
+
+            Open("tabPage_WDT");
+            Assert.AreEqual("1", Text("label_Amount"));
+            Assert.AreEqual("3", Text("label_MaxStageCount"));
+            Assert.AreEqual("0x0000001F", Text("label_Event"));
         }
 
         [Test]

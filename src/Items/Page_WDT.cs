@@ -176,9 +176,9 @@ namespace SUSIEC.Items
                         case 0x80:
                             comboBox_Mode.SelectedIndex = comboBox_Mode.Items.IndexOf("STAGED");
 
-                            comboBox_S1Event.SelectedIndex = ((config.dwStageCount >= 1) ? (int)config.stStages[0].dwEvent : -1);
-                            comboBox_S2Event.SelectedIndex = ((config.dwStageCount >= 2) ? (int)config.stStages[1].dwEvent : -1);
-                            comboBox_S3Event.SelectedIndex = ((config.dwStageCount >= 3) ? (int)config.stStages[2].dwEvent : -1);
+                            comboBox_S1Event.SelectedIndex = ((config.dwStageCount >= 1) ? comboBox_S1Event.Items.IndexOf(gsaEventName[config.stStages[0].dwEvent]) : -1);
+                            comboBox_S2Event.SelectedIndex = ((config.dwStageCount >= 2) ? comboBox_S2Event.Items.IndexOf(gsaEventName[config.stStages[1].dwEvent]) : -1);
+                            comboBox_S3Event.SelectedIndex = ((config.dwStageCount >= 3) ? comboBox_S3Event.Items.IndexOf(gsaEventName[config.stStages[2].dwEvent]) : -1);
 
                             textBox_S1Timeout.Text = ((config.dwStageCount >= 1) ? config.stStages[0].dwTimeout.ToString() : "");
                             textBox_S2Timeout.Text = ((config.dwStageCount >= 2) ? config.stStages[1].dwTimeout.ToString() : "");
