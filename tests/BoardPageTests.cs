@@ -67,6 +67,9 @@ namespace Demo.Tests
             Assert.AreEqual("", Click("button_SetDirection"));
             Type("textBox_Status", "1");
             Assert.AreEqual("", Click("button_Write"));
+            Type("textBox_Status", "0");
+            Assert.AreEqual("", Click("button_Read"));
+            Assert.AreEqual("1", Text("textBox_Status"));
 
             Select("comboBox_Device", 1);
             Select("comboBox_Device", 0);
