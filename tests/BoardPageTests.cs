@@ -59,6 +59,25 @@ namespace Demo.Tests
         }
 
         [Test]
+        public void WatchdogPageOpensWhenTheBoardDoesNotAnswer()
+        {
+            Open("tabPage_WDT");
+            uint hSusi = 0;
+            SUSIEC.Library.SUSI_GB.SusiBoardOpen(0, 0, 0, ref hSusi);
+            SUSIEC.Library.SUSI_GB.SusiBoardClose(hSusi);
+            try
+            {
+                Page = new SUSIEC.Items.Page_WDT();
+            }
+            finally
+            {
+                SUSIEC.Library.SUSI_GB.SusiBoardOpen(0, 0, 0, ref hSusi);
+            }
+            Assert.AreEqual("0", Text("label_Amount"));
+            Assert.AreEqual(0, Get<ComboBox>("comboBox_S1Event").Items.Count);
+        }
+
+        [Test]
         public void GpioOutputKeepsTheLevelWritten()
         {
             Open("tabPage_GPIO");

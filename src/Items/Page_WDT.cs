@@ -102,6 +102,7 @@ namespace SUSIEC.Items
                     comboBox_Mode.Items.Remove("SHUTDOWN OS");
 
                     PowerFailEventThread = new Thread(new ThreadStart(WinCE_PowerFailEvent));
+                    PowerFailEventThread.IsBackground = true;
                     PowerFailEventThread.Start();      
                 }
             }
@@ -460,12 +461,19 @@ namespace SUSIEC.Items
 
         private void Init_WDT_EventList()
         {
-            UInt32 dwEvents = Convert.ToUInt32(label_Event.Text, 16);
-            if ((dwEvents & 0x00000001) != 0) { WDT_EventList_Add(0); }
-            if ((dwEvents & 0x00000010) != 0) { WDT_EventList_Add(4); }
-            if ((dwEvents & 0x00000002) != 0) { WDT_EventList_Add(1); }
-            if ((dwEvents & 0x00000004) != 0) { WDT_EventList_Add(2); }
-            if ((dwEvents & 0x00000008) != 0) { WDT_EventList_Add(3); }
+            try
+            {
+                UInt32 dwEvents = Convert.ToUInt32(label_Event.Text, 16);
+                if ((dwEvents & 0x00000001) != 0) { WDT_EventList_Add(0); }
+                if ((dwEvents & 0x00000010) != 0) { WDT_EventList_Add(4); }
+                if ((dwEvents & 0x00000002) != 0) { WDT_EventList_Add(1); }
+                if ((dwEvents & 0x00000004) != 0) { WDT_EventList_Add(2); }
+                if ((dwEvents & 0x00000008) != 0) { WDT_EventList_Add(3); }
+            }
+            catch (Exception excep)
+            {
+                SusiMessage.Append("[Page_WDT.cs] Init_WDT_EventList() error\r\n" + excep.ToString() + "\r\n");
+            }
         }
 
         private void WDT_EventList_Add(UInt32 Item)
