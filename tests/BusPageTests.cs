@@ -120,6 +120,8 @@ namespace Demo.Tests
         {
             Type("textBox_WriteData", "0x00 0x1FF");
             StringAssert.Contains("SUSI EC I2C: Input data error", Click("button_Write"));
+            Type("textBox_WriteData", "0x90 0xZZ");
+            StringAssert.Contains("SUSI EC I2C: Input data error", Click("button_Write"));
         }
 
         [Test]

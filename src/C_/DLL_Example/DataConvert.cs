@@ -20,7 +20,7 @@ namespace SUSIEC.Library
                 }
                 catch
                 {
-
+                    throw;
                 }
             }
             else

@@ -117,14 +117,14 @@ namespace SUSIEC.Library
 
         [System.Runtime.InteropServices.DllImport("SusiEC.dll")]
         public static unsafe extern uint SusiBoardOpenByNameA(
-            char* pszName, 
+            byte* pszName, 
             ref uint phSusi
         );
 
         [System.Runtime.InteropServices.DllImport("SusiEC.dll")]
         public static unsafe extern uint SusiBoardGetNameA( 
             uint hSusi, 
-            char* pszName, 
+            byte* pszName, 
             uint dwSize 
         );
 
