@@ -545,13 +545,13 @@ namespace SUSIEC.Items {
 
         private void Initial_BoardInformation() {
             BoardInfo.dwSize                = (uint)System.Runtime.InteropServices.Marshal.SizeOf(BoardInfo);
-            BoardInfo.szReserved            = new byte[(4 * 4)];
-            BoardInfo.szBoard               = new byte[(4 * 4)];
-            BoardInfo.szBoardSub            = new byte[(4 * 4)];
-            BoardInfo.szManufacturer        = new byte[(4 * 4)];
-            BoardInfo.szSerialNumber        = new byte[(4 * 4)];
-            BoardInfo.szPartNumber          = new byte[(4 * 5)];
-            BoardInfo.szEAN                 = new byte[(4 * 5)];
+            BoardInfo.szReserved            = new byte[SUSI_GB.SUSI_BOARD_MAX_SIZE_ID_STRING];
+            BoardInfo.szBoard               = new byte[SUSI_GB.SUSI_BOARD_MAX_SIZE_ID_STRING];
+            BoardInfo.szBoardSub            = new byte[SUSI_GB.SUSI_BOARD_MAX_SIZE_ID_STRING];
+            BoardInfo.szManufacturer        = new byte[SUSI_GB.SUSI_BOARD_MAX_SIZE_ID_STRING];
+            BoardInfo.szSerialNumber        = new byte[SUSI_GB.SUSI_BOARD_MAX_SIZE_ID_STRING];
+            BoardInfo.szPartNumber          = new byte[SUSI_GB.SUSI_BOARD_MAX_SIZE_PART_STRING];
+            BoardInfo.szEAN                 = new byte[SUSI_GB.SUSI_BOARD_MAX_SIZE_EAN_STRING];
         }    
 
     }

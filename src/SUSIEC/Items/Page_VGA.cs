@@ -237,22 +237,22 @@ namespace SUSIEC.Items
 
             switch (type)
             {
-                case 0x00000000:
+                case SUSI_VGA.SUSI_VGA_TYPE_UNKNOWN:
                     string_type = "UNKNOWN";
                     break;
-                case 0x00010000:
+                case SUSI_VGA.SUSI_VGA_TYPE_CRT:
                     string_type = "CRT";
                     break;
-                case 0x00020000:
+                case SUSI_VGA.SUSI_VGA_TYPE_LCD:
                     string_type = "LCD";
                     break;
-                case 0x00020001:
+                case SUSI_VGA.SUSI_VGA_TYPE_LCD_DVO:
                     string_type = "LCD DVO";
                     break;
-                case 0x00020002:
+                case SUSI_VGA.SUSI_VGA_TYPE_LCD_LVDS:
                     string_type = "LCD LVDS";
                     break;
-                case 0x00030000:
+                case SUSI_VGA.SUSI_VGA_TYPE_TV:
                     string_type = "TV";
                     break;
                 default:

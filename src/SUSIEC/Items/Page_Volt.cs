@@ -221,46 +221,46 @@ namespace SUSIEC.Items
             string strType = "";
             switch (type)
             {
-                case 0x00010000:
+                case SUSI_Volt.SUSI_VOLTAGE_CPU:
                     strType = "CPU";
                     break;
-                case 0x00020000:
+                case SUSI_Volt.SUSI_VOLTAGE_DC:
                     strType = "DC";
                     break;
-                case 0x00030000:
+                case SUSI_Volt.SUSI_VOLTAGE_DC_STANDBY:
                     strType = "DC STANDBY";
                     break;
-                case 0x00040000:
+                case SUSI_Volt.SUSI_VOLTAGE_BAT_CMOS:
                     strType = "BAT CMOS";
                     break;
-                case 0x00050000:
+                case SUSI_Volt.SUSI_VOLTAGE_BAT_POWER:
                     strType = "BAT POWER";
                     break;
-                case 0x00060000:
+                case SUSI_Volt.SUSI_VOLTAGE_AC:
                     strType = "AC";
                     break;
-                case 0x00070000:
+                case SUSI_Volt.SUSI_VOLTAGE_OTHER:
                     strType = "OTHER";
                     break;
-                case 0x00080000:
+                case SUSI_Volt.SUSI_VOLTAGE_5V_S0:
                     strType = "5V S0";
                     break;
-                case 0x00090000:
+                case SUSI_Volt.SUSI_VOLTAGE_5V_S5:
                     strType = "5V S5";
                     break;
-                case 0x000A0000:
+                case SUSI_Volt.SUSI_VOLTAGE_33V_S0:
                     strType = "33V S0";
                     break;
-                case 0x000B0000:
+                case SUSI_Volt.SUSI_VOLTAGE_33V_S5:
                     strType = "33V S5";
                     break;
-                case 0x000C0000:
+                case SUSI_Volt.SUSI_VOLTAGE_VCOREA:
                     strType = "VCOREA";
                     break;
-                case 0x000D0000:
+                case SUSI_Volt.SUSI_VOLTAGE_VCOREB:
                     strType = "VCOREB";
                     break;
-                case 0x000E0000:
+                case SUSI_Volt.SUSI_VOLTAGE_12V_S0:
                     strType = "12V S0";
                     break;
                 default:

@@ -64,7 +64,7 @@ namespace SUSIEC.Items
         Demo.Msg_Form SusiMessage = Demo.Program.SusiMessage;
         UInt32 hSUSI = Demo.Program.SUSI.m_hSusi;
 
-        UInt32 gdw_StageCount = 3;
+        UInt32 gdw_StageCount = SUSI_WDT.SUSI_WDOG_EVENT_MAX_STAGES;
         UInt32 gdw_ModeSelect;
         UInt32 gdw_WDTCount;
         bool isStageMode;
@@ -162,19 +162,19 @@ namespace SUSIEC.Items
                     switch (config.dwMode)
                     {
                         #region Reboot
-                        case 0:
+                        case SUSI_WDT.SUSI_WDOG_MODE_REBOOT_PC:
                             comboBox_Mode.SelectedIndex = comboBox_Mode.Items.IndexOf("REBOOT PC");
                             break;
                         #endregion
 
                         #region ShutDown
-                        case 1:
+                        case SUSI_WDT.SUSI_WDOG_MODE_SHUTDOWN_OS:
                             comboBox_Mode.SelectedIndex = comboBox_Mode.Items.IndexOf("SHUTDOWN OS");
                             break;
                         #endregion
 
                         #region STAGED
-                        case 0x80:
+                        case SUSI_WDT.SUSI_WDOG_MODE_STAGED:
                             comboBox_Mode.SelectedIndex = comboBox_Mode.Items.IndexOf("STAGED");
 
                             comboBox_S1Event.SelectedIndex = ((config.dwStageCount >= 1) ? comboBox_S1Event.Items.IndexOf(gsaEventName[config.stStages[0].dwEvent]) : -1);
@@ -211,7 +211,7 @@ namespace SUSIEC.Items
             {
                 SUSI_WDT.SUSIWDCONFIG config = new SUSI_WDT.SUSIWDCONFIG();
 
-                config.stStages = new SUSI_WDT.SUSIWDSTAGE[3];
+                config.stStages = new SUSI_WDT.SUSIWDSTAGE[SUSI_WDT.SUSI_WDOG_EVENT_MAX_STAGES];
                 config.dwSize = (UInt32)Marshal.SizeOf(config);
                 config.dwDelay = Convert.ToUInt32(textBox_Delay.Text);
                 config.dwOpMode = (UInt32)comboBox_OpMode.SelectedIndex;
@@ -220,7 +220,7 @@ namespace SUSIEC.Items
                 if (isStageMode)
                 {
                     config.dwStageCount = (UInt32)(comboBox_StageCount.SelectedIndex+1);
-                    if(config.dwStageCount > 3)
+                    if(config.dwStageCount > SUSI_WDT.SUSI_WDOG_EVENT_MAX_STAGES)
                     {
                         config.dwStageCount = 1;
                     }
@@ -286,28 +286,28 @@ namespace SUSIEC.Items
                     #region REBOOT PC
                     case "REBOOT PC":
                         isStageMode = false;
-                        gdw_ModeSelect = 0;
+                        gdw_ModeSelect = SUSI_WDT.SUSI_WDOG_MODE_REBOOT_PC;
                         break;
                     #endregion
 
                     #region RESTART OS
                     case "RESTART OS":
                         isStageMode = false;
-                        gdw_ModeSelect = 1;
+                        gdw_ModeSelect = SUSI_WDT.SUSI_WDOG_MODE_RESTART_OS;
                         break;
                     #endregion
 
                     #region SHUTDOWN OS
                     case "SHUTDOWN OS":
                         isStageMode = false;
-                        gdw_ModeSelect = 1;
+                        gdw_ModeSelect = SUSI_WDT.SUSI_WDOG_MODE_SHUTDOWN_OS;
                         break;
                     #endregion
 
                     #region STAGED
                     case "STAGED":
                         isStageMode = true;
-                        gdw_ModeSelect = 0x80;
+                        gdw_ModeSelect = SUSI_WDT.SUSI_WDOG_MODE_STAGED;
                         break;
                    
                     #endregion
@@ -464,11 +464,11 @@ namespace SUSIEC.Items
             try
             {
                 UInt32 dwEvents = Convert.ToUInt32(label_Event.Text, 16);
-                if ((dwEvents & 0x00000001) != 0) { WDT_EventList_Add(0); }
-                if ((dwEvents & 0x00000010) != 0) { WDT_EventList_Add(4); }
-                if ((dwEvents & 0x00000002) != 0) { WDT_EventList_Add(1); }
-                if ((dwEvents & 0x00000004) != 0) { WDT_EventList_Add(2); }
-                if ((dwEvents & 0x00000008) != 0) { WDT_EventList_Add(3); }
+                if ((dwEvents & 0x00000001) != 0) { WDT_EventList_Add(SUSI_WDT.SUSI_WDOG_EVENT_IRQ); }
+                if ((dwEvents & 0x00000010) != 0) { WDT_EventList_Add(SUSI_WDT.SUSI_WDOG_EVENT_NMI); }
+                if ((dwEvents & 0x00000002) != 0) { WDT_EventList_Add(SUSI_WDT.SUSI_WDOG_EVENT_SCI); }
+                if ((dwEvents & 0x00000004) != 0) { WDT_EventList_Add(SUSI_WDT.SUSI_WDOG_EVENT_RST); }
+                if ((dwEvents & 0x00000008) != 0) { WDT_EventList_Add(SUSI_WDT.SUSI_WDOG_EVENT_BTN); }
             }
             catch (Exception excep)
             {
