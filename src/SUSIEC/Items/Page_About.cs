@@ -34,7 +34,7 @@ namespace SUSIEC.Items
                 ulong dllVersion = SUSI_DLL.SusiDllGetVersion();
                 ushort A = (ushort)(dllVersion >> 0x30);
                 ushort B = (ushort)(dllVersion >> 0x20);
-                ushort C = (ushort)((int)(dllVersion >> 0x10));
+                ushort C = (ushort)(dllVersion >> 0x10);
                 this.label_DllVersion.Text = A.ToString() + "." + B.ToString() + "." + C.ToString() + "." + ((ushort)dllVersion).ToString();
             }
             catch (Exception exception)
@@ -50,7 +50,7 @@ namespace SUSIEC.Items
                 ulong drvVersion = SUSI_DLL.SusiDllGetDrvVersion();
                 ushort A = (ushort)(drvVersion >> 0x30);
                 ushort B = (ushort)(drvVersion >> 0x20);
-                ushort C = (ushort)((int)(drvVersion >> 0x10));
+                ushort C = (ushort)(drvVersion >> 0x10);
                 this.label_DriverVersion.Text = A.ToString() + "." + B.ToString() + "." + C.ToString() + "." + ((ushort)drvVersion).ToString();
             }
             catch (Exception exception)

@@ -231,7 +231,7 @@ namespace SUSIEC.Items
             try
             {
                 // Get storage area count
-                gdwSA_Amount = SUSIEC.Library.SUSI_SA.SusiStorageAreaCount(hSUSI, 0);
+                gdwSA_Amount = SUSI_SA.SusiStorageAreaCount(hSUSI, 0);
                 if (gdwSA_Amount > 0)
                 {
                     SA_Size = new uint[gdwSA_Amount];
@@ -240,8 +240,8 @@ namespace SUSIEC.Items
                     // Get storage area type and size
                     for (uint i = 0; i < gdwSA_Amount; i++)
                     {
-                        SA_Type[i] = SUSIEC.Library.SUSI_SA.SusiStorageAreaType(hSUSI, i);
-                        SA_Size[i] = SUSIEC.Library.SUSI_SA.SusiStorageAreaSize(hSUSI, i);
+                        SA_Type[i] = SUSI_SA.SusiStorageAreaType(hSUSI, i);
+                        SA_Size[i] = SUSI_SA.SusiStorageAreaSize(hSUSI, i);
                     }
                     // Fill StorageArea Information
                     FillAreaInformation();
@@ -275,16 +275,16 @@ namespace SUSIEC.Items
                     // Set area type text
                     switch (SA_Type[i])
                     {
-                        case (uint)SUSIEC.Library.SUSI_SA.SA_TYPE.SA_TYPE_EEPROM:
+                        case (uint)SUSI_SA.SA_TYPE.SA_TYPE_EEPROM:
                             areaType = "EEPROM";
                             break;
-                        case (uint)SUSIEC.Library.SUSI_SA.SA_TYPE.SA_TYPE_FLASH:
+                        case (uint)SUSI_SA.SA_TYPE.SA_TYPE_FLASH:
                             areaType = "FLASH";
                             break;
-                        case (uint)SUSIEC.Library.SUSI_SA.SA_TYPE.SA_TYPE_CMOS:
+                        case (uint)SUSI_SA.SA_TYPE.SA_TYPE_CMOS:
                             areaType = "CMOS";
                             break;
-                        case (uint)SUSIEC.Library.SUSI_SA.SA_TYPE.SA_TYPE_RAM:
+                        case (uint)SUSI_SA.SA_TYPE.SA_TYPE_RAM:
                             areaType = "RAM";
                             break;
                         default:

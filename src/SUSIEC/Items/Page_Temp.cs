@@ -12,7 +12,7 @@ namespace SUSIEC.Items
 	{
 		// Private instance variables
         private Demo.Msg_Form SusiMessage = Demo.Program.SusiMessage;
-		private uint hSUSI = (uint)Demo.Program.SUSI.m_hSusi;
+		private uint hSUSI = Demo.Program.SUSI.m_hSusi;
 		private uint gdwTempInfoSize;
 		private uint gdwTempIndex = 0xFFFFFFFF;
 		private uint gdwTempCount;

@@ -76,8 +76,8 @@ namespace SUSIEC.Items
         {
             try
             {
-                UInt32 gdwPolarity = (uint)comboBox_Polarity.SelectedIndex;
-                if (SUSI_VGA.SusiVgaSetPolarity(hSUSI, gdwIndex, gdwPolarity) == 0)
+                UInt32 dwPolarity = (uint)comboBox_Polarity.SelectedIndex;
+                if (SUSI_VGA.SusiVgaSetPolarity(hSUSI, gdwIndex, dwPolarity) == 0)
                 {
                     SusiMessage.Append("[button_PolaritySet_Click] SusiVgaSetPolarity() failed");
                 }
@@ -93,8 +93,8 @@ namespace SUSIEC.Items
         {
             try
             {
-                UInt32 gdwFrequency = Convert.ToUInt32(textBox_Freq.Text);
-                if (SUSI_VGA.SusiVgaSetFrequency(hSUSI, gdwIndex, gdwFrequency) == 0)
+                UInt32 dwFrequency = Convert.ToUInt32(textBox_Freq.Text);
+                if (SUSI_VGA.SusiVgaSetFrequency(hSUSI, gdwIndex, dwFrequency) == 0)
                 {
                     SusiMessage.Append("[button_FreqSet_Click] SusiVgaSetFrequency() failed");
                 }
