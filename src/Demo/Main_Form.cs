@@ -71,7 +71,7 @@ namespace Demo
                 {
                     SusiMessage.Append("SusiDllInitialize() failed");
 
-                    Close();
+                    Load += delegate { Close(); };
 
                     return;
                 }
@@ -85,7 +85,7 @@ namespace Demo
                 {
                     SusiMessage.Append("SusiDllInstall() failed");
 
-                    Close();
+                    Load += delegate { Close(); };
 
                     return;
                 }
@@ -95,7 +95,7 @@ namespace Demo
                 //---------------------------------------------
                 if (Program.SUSI.Init() == false)
                 {
-                    Close();
+                    Load += delegate { Close(); };
 
                     return;
                 }
@@ -135,7 +135,7 @@ namespace Demo
 
                 IsWDTAvailable = SUSI_WDT.SusiWDogIsAvailable(hSUSI, 0);
 
-                if (IsWDTAvailable < 0)
+                if ((int)IsWDTAvailable < 0)
                 {
                     tabControl.Controls.Remove(tabPage_WDT);
 
