@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -62,16 +63,14 @@ namespace Demo.Tests
         public void WatchdogPageOpensWhenTheBoardDoesNotAnswer()
         {
             Open("tabPage_WDT");
-            uint hSusi = 0;
-            SUSIEC.Library.SUSI_GB.SusiBoardOpen(0, 0, 0, ref hSusi);
-            SUSIEC.Library.SUSI_GB.SusiBoardClose(hSusi);
+            CloseBoard();
             try
             {
                 Page = new SUSIEC.Items.Page_WDT();
             }
             finally
             {
-                SUSIEC.Library.SUSI_GB.SusiBoardOpen(0, 0, 0, ref hSusi);
+                ReopenBoard();
             }
             Assert.AreEqual("0", Text("label_Amount"));
             Assert.AreEqual(0, Get<ComboBox>("comboBox_S1Event").Items.Count);
@@ -121,6 +120,57 @@ namespace Demo.Tests
             Select("comboBox_TempType", 0);
             Assert.AreEqual("CPU", Text("comboBox_TempType"));
             Assert.AreEqual("48", Text("label_TempValue"));
+        }
+
+        [Test]
+        public void SensorsShowNoReadingWhenTheBoardDoesNotAnswer()
+        {
+            CloseBoard();
+            try
+            {
+                Open("tabPage_Volt");
+                Select("comboBox_VoltType", 0);
+                Assert.AreEqual("--", Text("label_VoltValue"));
+                Open("tabPage_Temp");
+                Select("comboBox_TempType", 1);
+                Assert.AreEqual("--", Text("label_TempValue"));
+                Open("tabPage_Fan");
+                Select("comboBox_Type", 1);
+                Assert.AreEqual("--", Text("label_Value"));
+            }
+            finally
+            {
+                ReopenBoard();
+            }
+        }
+
+        [Test]
+        public void SensorPagesStopReadingOnceDisposed()
+        {
+            Assert.IsNotNull(MainForm);
+            Control[] caPages = { new SUSIEC.Items.Page_Volt(), new SUSIEC.Items.Page_Temp(), new SUSIEC.Items.Page_Fan() };
+            string[] saTypes = { "comboBox_VoltType", "comboBox_TempType", "comboBox_Type" };
+            string[] saValues = { "label_VoltValue", "label_TempValue", "label_Value" };
+            Label[] laValues = new Label[caPages.Length];
+            for (int i = 0; i < caPages.Length; i++)
+            {
+                Page = caPages[i];
+                Select(saTypes[i], 0);
+                laValues[i] = Get<Label>(saValues[i]);
+                Page.Dispose();
+                laValues[i].Text = "--";
+            }
+            // A timer left running would write a fresh reading over the "--".
+            DateTime dtEnd = DateTime.Now.AddMilliseconds(1500);
+            while (DateTime.Now < dtEnd)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+            foreach (Label label in laValues)
+            {
+                Assert.AreEqual("--", label.Text);
+            }
         }
 
         [Test]

@@ -70,6 +70,20 @@ namespace Demo.Tests
             return messages.Text.Substring(iBefore);
         }
 
+        // The board stops answering the program's handle until it is opened again.
+        protected static void CloseBoard()
+        {
+            uint hSusi = 0;
+            SUSIEC.Library.SUSI_GB.SusiBoardOpen(0, 0, 0, ref hSusi);
+            SUSIEC.Library.SUSI_GB.SusiBoardClose(hSusi);
+        }
+
+        protected static void ReopenBoard()
+        {
+            uint hSusi = 0;
+            SUSIEC.Library.SUSI_GB.SusiBoardOpen(0, 0, 0, ref hSusi);
+        }
+
         protected static string AllMessages()
         {
             return Application.OpenForms["Msg_Form"].Controls["textBox_Message"].Text;

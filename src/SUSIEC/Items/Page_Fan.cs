@@ -232,6 +232,8 @@ namespace SUSIEC.Items
 				if(SUSI_FAN.SusiFanGetCurrent(hSUSI, gdwIndex, ref dwSpeed, ref dwStatus) == 0)
 				{
 					SusiMessage.Append("SUSI EC Fan: SusiFanGetCurrent() failed");
+					label_Value.Text = label_Status.Text = "--";
+					return;
 				}
 				label_Value.Text = dwSpeed.ToString();
 				label_Status.Text = dwStatus.ToString();
@@ -251,7 +253,7 @@ namespace SUSIEC.Items
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			this.timer_Fan = new System.Windows.Forms.Timer();
+			this.timer_Fan = new System.Windows.Forms.Timer(this.components);
 			this.groupBox_Mode = new Advantech.Windows.Forms.GroupBox(this.components);
 			this.button_GetConfig = new System.Windows.Forms.Button();
 			this.button_SetConfig = new System.Windows.Forms.Button();

@@ -130,6 +130,8 @@ namespace SUSIEC.Items
 				ref dwTemperature, ref dwTemperatureStatus) == 0)
 			{
 				SusiMessage.Append("SUSI EC Temp: SusiTemperatureGetCurrent() failed");
+				label_TempValue.Text = label_TempStatus.Text = "--";
+				return;
 			}
 			label_TempValue.Text = dwTemperature.ToString();
 			label_TempStatus.Text = dwTemperatureStatus.ToString();		
@@ -260,7 +262,7 @@ namespace SUSIEC.Items
 		private void InitializeComponent()
 		{
             this.components = new System.ComponentModel.Container();
-            this.timer_Temp = new System.Windows.Forms.Timer();
+            this.timer_Temp = new System.Windows.Forms.Timer(this.components);
             this.groupBox_Info = new Advantech.Windows.Forms.GroupBox(components);
             this.button_GetInfo = new System.Windows.Forms.Button();
             this.button_SetInfo = new System.Windows.Forms.Button();

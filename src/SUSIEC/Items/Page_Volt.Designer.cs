@@ -29,7 +29,7 @@ namespace SUSIEC.Items
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.timer_volt = new System.Windows.Forms.Timer();
+            this.timer_volt = new System.Windows.Forms.Timer(this.components);
             this.groupBox_Info = new Advantech.Windows.Forms.GroupBox(this.components);
             this.button_GetInfo = new System.Windows.Forms.Button();
             this.button_SetInfo = new System.Windows.Forms.Button();

@@ -81,6 +81,8 @@ namespace SUSIEC.Items
                 if (SUSI_Volt.SusiVoltageGetCurrent(hSUSI, gdwVoltIndex, ref dwActual, ref dwStatus) == 0)
                 {
                     SusiMessage.Append("SUSI EC Volt: SusiVoltageGetCurrent() failed");
+                    label_VoltValue.Text = label_VoltStatus.Text = "--";
+                    return;
                 }
                 string temp_num = dwActual.ToString();
                 if (temp_num.Length <= 2)
