@@ -113,6 +113,9 @@ namespace Demo.Tests
             Type("textBox_ReadLength", "3");
             Assert.AreEqual("", Click("button_Read"));
             Assert.AreEqual("0x41 0x42 0x00", Text("textBox_ReadData"));
+
+            Type("textBox_WriteData", "0x90  0x43");
+            Assert.AreEqual("", Click("button_Write"));
         }
 
         [Test]

@@ -1,4 +1,5 @@
 using System;
+using System.Text.RegularExpressions;
 
 namespace SUSIEC.Library
 {
@@ -36,7 +37,7 @@ namespace SUSIEC.Library
             try
             {                
                 sTemp = sTemp.Trim();
-                string[] sArr = sTemp.Split(' ');
+                string[] sArr = Regex.Split(sTemp, " +");
                 uint dwLen = (uint)sArr.Length;
                 baByte = new byte[dwLen];
 
