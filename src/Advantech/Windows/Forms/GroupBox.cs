@@ -201,6 +201,9 @@ namespace Advantech.Windows.Forms
 			            Width-1-oblique_length, m+1, Width-2, m+oblique_length);
 			        break;
 	        }
+        	Sides_in_White.Dispose();
+        	SidesLeft_in_Gray.Dispose();
+        	SidesRight_in_Gray.Dispose();
         }
 
         #endregion
